@@ -1,0 +1,24 @@
+namespace WindowsFormsApplication1
+{
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public class Staff_profile : Form
+    {
+        public Staff_profile()
+        {
+            this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            base.SuspendLayout();
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.Teal;
+            base.Name = "Staff_profile";
+            this.Text = "Profile";
+            base.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace WindowsFormsApplication1
+{
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public class view_transport : Form
+    {
+        public view_transport()
+        {
+            this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            base.SuspendLayout();
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.Teal;
+            base.Name = "view_transport";
+            this.Text = "Transport";
+            base.ResumeLayout(false);
+        }
+    }
+}
