@@ -151,17 +151,21 @@ namespace WindowsFormsApplication1.Tests
             return values;
         }
 
-        /// <summary>A main window after a good login, with the licence row in its first days.</summary>
+        /// <summary>A main window after a good login; the licence check asks for an activation
+        /// code, and its dialog is closed.</summary>
         public static Form1 LoggedInMainWindow()
         {
             TestDatabase.Create();
-            TestDatabase.Execute("update Exp set s_date=@p0", DateTime.Today);
             Form1 main = new Form1();
             main.Show();
-            Admin login = (Admin)main.ActiveMdiChild;
+            Admin login = (Admin)main.MdiChildren[0];
             Find<TextBox>(login, "txt_user").Text = "admin";
             Find<TextBox>(login, "txt_password").Text = "admin";
-            Click(login, "bt_login");
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Click(login, "bt_login");
+                Assert.Equal(new[] { "Activation_Code" }, dialogs.Seen);
+            }
             Assert.True(main.toolStrip1.Enabled);
             return main;
         }

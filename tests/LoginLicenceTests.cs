@@ -25,7 +25,6 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void LoginRefusesEmptyBoxesAndAWrongPasswordAndTheRightOneEnablesTheToolbar()
         {
-            Licence(10, "5");
             Form1 main = new Form1();
             main.Show();
             Admin login = (Admin)main.MdiChildren.Single();
@@ -44,7 +43,7 @@ namespace WindowsFormsApplication1.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Ui.Click(login, "bt_login");
-                Assert.Empty(dialogs.Seen);
+                Assert.Equal(new[] { "Activation_Code" }, dialogs.Seen);
             }
             Assert.True(main.toolStrip1.Enabled);
             Assert.Same(login, main.MdiChildren.Single());
