@@ -301,21 +301,8 @@ namespace SqlServerStandIn
                 case 0x68:
                 case 0x6D:
                 case 0x6F:
-                case 0x6E:
                     this.Byte();
                     return this.Sized(type, this.Byte());
-                case 0x6A:
-                case 0x6C:
-                    this.Bytes(3);
-                    byte[] number = this.Bytes(this.Byte());
-                    if (number.Length == 0)
-                    {
-                        return null;
-                    }
-                    byte[] magnitude = new byte[16];
-                    Array.Copy(number, 1, magnitude, 0, number.Length - 1);
-                    decimal value = new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4), BitConverter.ToInt32(magnitude, 8), number[0] == 0, 0);
-                    return (double)value;
                 case 0xE7:
                 case 0xA7:
                 case 0xEF:
@@ -328,9 +315,6 @@ namespace SqlServerStandIn
                         return null;
                     }
                     return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(text) : Encoding.Latin1.GetString(text);
-                case 0xA5:
-                case 0xAD:
-                    return this.UShort() == 0xFFFF ? this.Plp() : this.ShortSized();
                 default:
                     throw new SqlError(8016, "The stand-in cannot read a parameter of TDS type 0x" + type.ToString("X2") + ".");
             }
@@ -350,9 +334,6 @@ namespace SqlServerStandIn
                     return length == 1 ? bytes[0] : length == 2 ? BitConverter.ToInt16(bytes, 0) : length == 4 ? BitConverter.ToInt32(bytes, 0) : BitConverter.ToInt64(bytes, 0);
                 case 0x6D:
                     return length == 4 ? BitConverter.ToSingle(bytes, 0) : BitConverter.ToDouble(bytes, 0);
-                case 0x6E:
-                    long cents = length == 4 ? BitConverter.ToInt32(bytes, 0) : ((long)BitConverter.ToInt32(bytes, 0) << 32) | BitConverter.ToUInt32(bytes, 4);
-                    return cents / 10000.0;
                 default:
                     if (length == 4)
                     {
