@@ -818,9 +818,7 @@ namespace WindowsFormsApplication1
             // to the last branch, which stores optional marks only.
             if (cmb_class.Text == "BA PART-I")
             {
-                // The BA PART-I check also requires the enrollment and S. No. boxes. The other
-                // branches do not check these, so an empty S. No. there fails in int.Parse instead
-                // of showing this message.
+                // The BA PART-I check also requires the enrollment and S. No. boxes.
                 if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" ||  txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == ""
                     || txt_enroll.Text == "" || txt_sno.Text == ""|| txt_promot.Text =="")
                 {
@@ -963,9 +961,8 @@ namespace WindowsFormsApplication1
             }//end of IF BA PART-I
             else if (cmb_class.Text == "BSC PART-I")
             {
-                // This check does not include enrollment or S. No.; both are still parsed or sent
-                // below.
-                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "")
+                // This check does not include enrollment, which is sent as typed.
+                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "" || txt_sno.Text == "")
                 {
                     MessageBox.Show("please fill proper entries");
                 }//end of IF
@@ -1058,8 +1055,7 @@ namespace WindowsFormsApplication1
                                             new SqlParameter("@total_student",int.Parse(txt_stu.Text))
 
                                         };
-                    // This is the same result call. @s_no is parsed from txt_sno, which this
-                    // branch does not check for empty.
+                    // This is the same result call as the BA PART-I branch.
                     ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
                     //update academic
                     //now update student acadmic record 
@@ -1098,8 +1094,8 @@ namespace WindowsFormsApplication1
             }//end of IF BSC PART-I
             else if (cmb_class.Text == "BCOM PART-I")
             {
-                // This check does not include enrollment or S. No.
-                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "")
+                // This check does not include enrollment.
+                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "" || txt_sno.Text == "")
                 {
                     MessageBox.Show("please fill proper entries");
                 }//end of IF
@@ -1227,7 +1223,7 @@ namespace WindowsFormsApplication1
             {
                 // This branch covers PART-II and PART-III of every course, plus any class text not
                 // in the list. Compulsory marks are not saved here even if panel2 holds values.
-                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "")
+                if (cmb_class.Text == "" || txt_year.Text == "" || txt_sr.Text == "" || txt_roll_no.Text == "" || txt_result.Text == "" || cmb_category.Text == "" || txt_promot.Text == "" || txt_sno.Text == "")
                 {
                     MessageBox.Show("please fill proper entries");
                 }//end of IF

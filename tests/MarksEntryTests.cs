@@ -87,8 +87,13 @@ namespace WindowsFormsApplication1.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Ui.Click(this.form, "button1");
-                Assert.Equal(new[] { "please fill proper entries" }, dialogs.Seen);
+                this.Type("txt_sr", "102");
+                this.FillEntries("BA PART-III");
+                this.Type("txt_sno", "");
+                Ui.Click(this.form, "button1");
+                Assert.Equal(new[] { "please fill proper entries", "please fill proper entries" }, dialogs.Seen);
             }
+            Assert.Equal(0, TestDatabase.Rows("select count(*) from optional_subject_marks").Rows[0][0]);
             Assert.Equal(0, TestDatabase.Rows("select count(*) from result_record").Rows[0][0]);
             Assert.Equal("BA PART-I", TestDatabase.Rows("select admission from Academic_Information where sr_no=101").Rows[0][0]);
             this.form.Close();
