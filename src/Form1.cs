@@ -41,18 +41,29 @@ namespace WindowsFormsApplication1
             {
                 object_database_class.Is_database_exists();
                 object_backuprestore.initalize_connection();
-                // An existing backup file is deleted first, so BACKUP writes a fresh file holding
-                // only this run's backup set instead of adding to the old media.
+                // An existing backup file is moved aside first, so BACKUP writes a fresh file
+                // holding only this run's backup set instead of adding to the old media. If BACKUP
+                // fails, the old file is put back and the start goes on: the database is there, so
+                // the recovery path below is not for this.
                 if (System.IO.File.Exists(@"e:\ZENVALOR_College_backup.bak"))
                 {
+                    System.IO.File.Copy(@"e:\ZENVALOR_College_backup.bak", @"e:\ZENVALOR_College_backup.old", true);
                     System.IO.File.Delete(@"e:\ZENVALOR_College_backup.bak");
-                    object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
+                    try
+                    {
+                        object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
+                    }
+                    catch (Exception)
+                    {
+                        System.IO.File.Copy(@"e:\ZENVALOR_College_backup.old", @"e:\ZENVALOR_College_backup.bak", true);
+                    }
+                    System.IO.File.Delete(@"e:\ZENVALOR_College_backup.old");
                 }
                 else
                     object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
                 // The Admin form is shown on both the normal and the recovery path, so an MDI
-                // child is always open after load. The menu handlers rely on this when they close
-                // ActiveMdiChild.
+                // child is open after load. The menu handlers close ActiveMdiChild when there is
+                // one; the user may have closed it.
                 Admin object_form = new Admin();
                 object_form.MdiParent = this; object_form.Show();
             }
@@ -246,10 +257,9 @@ namespace WindowsFormsApplication1
         {
             Admission_form object_form = new Admission_form();
             object_form.MdiParent = this;
-            // The current MDI child is closed before the new form is shown, so only one child form
-            // is open at a time. This needs an active child to exist; after load, that is the
-            // Admin form.
-            ActiveMdiChild.Close();
+            // The current MDI child, if any, is closed before the new form is shown, so only one
+            // child form is open at a time.
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -257,7 +267,7 @@ namespace WindowsFormsApplication1
         {
             College_Fees_Structure object_form = new College_Fees_Structure();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -270,7 +280,7 @@ namespace WindowsFormsApplication1
         {
             fees_structure object_form = new fees_structure();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -285,7 +295,7 @@ namespace WindowsFormsApplication1
         {
             Staff_profile object_staff_profile = new Staff_profile();
             object_staff_profile.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_staff_profile.Show();
         }
 
@@ -293,7 +303,7 @@ namespace WindowsFormsApplication1
         {
             Staff_payment object_form = new Staff_payment();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -301,7 +311,7 @@ namespace WindowsFormsApplication1
         {
             edit_staff_profile object_form = new edit_staff_profile();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -309,7 +319,7 @@ namespace WindowsFormsApplication1
         {
             Expendinature_item object_form = new Expendinature_item();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -317,7 +327,7 @@ namespace WindowsFormsApplication1
         {
             edit_expenditure_item object_form = new edit_expenditure_item();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -325,7 +335,7 @@ namespace WindowsFormsApplication1
         {
             Cash_Book object_form = new Cash_Book();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -333,7 +343,7 @@ namespace WindowsFormsApplication1
         {
             Marks_Entry object_form = new Marks_Entry();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -346,7 +356,7 @@ namespace WindowsFormsApplication1
         {
             Latter_pad object_form = new Latter_pad();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -354,7 +364,7 @@ namespace WindowsFormsApplication1
         {
             Master_Degree_Marks_Entry object_form = new Master_Degree_Marks_Entry();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -369,7 +379,7 @@ namespace WindowsFormsApplication1
         private void viewPrintToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_admission object_form = new view_admission();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -377,7 +387,7 @@ namespace WindowsFormsApplication1
         {
             view_due_fees object_form = new view_due_fees();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -385,7 +395,7 @@ namespace WindowsFormsApplication1
         {
             R_paid_fees object_form = new R_paid_fees();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -398,7 +408,7 @@ namespace WindowsFormsApplication1
         {
             view_marks_sheet_comp object_form = new view_marks_sheet_comp();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
 
         }
@@ -407,35 +417,35 @@ namespace WindowsFormsApplication1
         {
             R_marks_sheet_Master object_form = new R_marks_sheet_Master();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void viewProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_staff_profile object_form = new view_staff_profile();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void viewReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_expendiure object_form = new view_expendiure();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void viewCashBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             View_cash_book object_form = new View_cash_book();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void duePaymentReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_faculty_payment object_form = new view_faculty_payment();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
        
@@ -443,7 +453,7 @@ namespace WindowsFormsApplication1
         {
             View_SR_Report object_form = new View_SR_Report();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -451,7 +461,7 @@ namespace WindowsFormsApplication1
         {
             view_TC object_form = new view_TC();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -459,7 +469,7 @@ namespace WindowsFormsApplication1
         {
             view_sr_record object_form = new view_sr_record();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -473,7 +483,7 @@ namespace WindowsFormsApplication1
         {
             Edit_Admission object_form = new Edit_Admission();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -481,21 +491,21 @@ namespace WindowsFormsApplication1
         {
             view_cc object_form = new view_cc();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void subjectListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_subject object_form = new view_subject();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void collegeFeesStructureToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             view_college_fees_stru object_form = new view_college_fees_stru();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -506,28 +516,38 @@ namespace WindowsFormsApplication1
             toolStrip1.Enabled = false;
             Admin object_form = new Admin();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         private void dailyFeesCollectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_daily_collection object_form = new view_daily_collection();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
         /// <summary>
-        /// The connection is closed before the backup. The same delete-then-backup order as at
-        /// startup is used, so the file only ever holds the latest backup.
+        /// The connection is closed before the backup. As at startup, the old file is moved aside
+        /// before the backup, so the file only ever holds the latest backup, and it is put back if
+        /// the backup fails.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             object_database_class.close_connection();
             if (System.IO.File.Exists(@"e:\ZENVALOR_College_backup.bak"))
             {
+                System.IO.File.Copy(@"e:\ZENVALOR_College_backup.bak", @"e:\ZENVALOR_College_backup.old", true);
                 System.IO.File.Delete(@"e:\ZENVALOR_College_backup.bak");
-                object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
+                try
+                {
+                    object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
+                }
+                catch (Exception)
+                {
+                    System.IO.File.Copy(@"e:\ZENVALOR_College_backup.old", @"e:\ZENVALOR_College_backup.bak", true);
+                }
+                System.IO.File.Delete(@"e:\ZENVALOR_College_backup.old");
             }
             else
                 object_backuprestore.backup_database("backup database ZENVALOR_College to disk='e:\\ZENVALOR_College_backup.bak'");
@@ -536,7 +556,7 @@ namespace WindowsFormsApplication1
         private void iDCardStudentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_ID_card object_form = new view_ID_card();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -550,7 +570,7 @@ namespace WindowsFormsApplication1
         {
             College_Fees_Structure object_form = new College_Fees_Structure();
             object_form.MdiParent = this;
-            ActiveMdiChild.Close();
+            ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -569,7 +589,7 @@ namespace WindowsFormsApplication1
         private void transportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_transport object_form = new view_transport();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 
@@ -588,7 +608,7 @@ namespace WindowsFormsApplication1
         private void sMSToolStripMenuItem_Click(object sender, EventArgs e)
         {
             view_sms_report object_form = new view_sms_report();
-            object_form.MdiParent = this; ActiveMdiChild.Close();
+            object_form.MdiParent = this; ActiveMdiChild?.Close();
             object_form.Show();
         }
 

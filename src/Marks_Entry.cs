@@ -814,6 +814,10 @@ namespace WindowsFormsApplication1
         ///<summary>this event is used for saving marks on screen to database table when user click on save button </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // A box that does not hold a whole number makes an int.Parse below throw before any
+            // procedure has run; the save then stops with the entries message.
+            try
+            {
             // Only the three PART-I classes store compulsory-subject marks. Every other class goes
             // to the last branch, which stores optional marks only.
             if (cmb_class.Text == "BA PART-I")
@@ -853,10 +857,6 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@env_stu_remarks",En_r.Text)
 
                                            };
-                    // The five procedures run in a fixed order: compulsory marks, optional marks,
-                    // result, class promotion, then fee dues. Each call completes on its own, so
-                    // if a later int.Parse throws, the earlier records are already written.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
 
                     //now add record of optional subject marks
                     SqlParameter[] Param1 = {
@@ -895,9 +895,6 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_total",int.Parse(op_4_total.Text)),
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
-                    // Optional marks are saved together with their per-subject totals exactly as
-                    // shown on screen, including any total that was typed in by hand.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     //add result record
                     SqlParameter[] pa = {
 
@@ -916,6 +913,14 @@ namespace WindowsFormsApplication1
                                             new SqlParameter("@total_student",int.Parse(txt_stu.Text))
 
                                         };
+                    // The five procedures run in a fixed order: compulsory marks, optional marks,
+                    // result, class promotion, then fee dues. Each call completes on its own, so
+                    // they run only once every box they take has been parsed above; the two after
+                    // the result parse only the SR number again.
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    // Optional marks are saved together with their per-subject totals exactly as
+                    // shown on screen, including any total that was typed in by hand.
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     // The result row stores the date as short-date text from the current culture,
                     // not as a DateTime value.
                     ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
@@ -994,9 +999,6 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@env_stu_remarks",En_r.Text)
 
                                            };
-                    // This is the same compulsory-marks call as the BA PART-I branch, with the
-                    // same parameter mapping.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
 
                     //now add record of optional subject marks
                     SqlParameter[] Param1 = {
@@ -1035,8 +1037,6 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_total",int.Parse(op_4_total.Text)),
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
-                    // This is the same optional-marks call as the BA PART-I branch.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     //add result record
                     SqlParameter[] pa = {
 
@@ -1055,6 +1055,11 @@ namespace WindowsFormsApplication1
                                             new SqlParameter("@total_student",int.Parse(txt_stu.Text))
 
                                         };
+                    // This is the same compulsory-marks call as the BA PART-I branch, with the
+                    // same parameter mapping.
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    // This is the same optional-marks call as the BA PART-I branch.
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     // This is the same result call as the BA PART-I branch.
                     ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
                     //update academic
@@ -1127,8 +1132,6 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@env_stu_remarks",En_r.Text)
 
                                            };
-                    // This is the same compulsory-marks call as the other PART-I branches.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
 
                     //now add record of optional subject marks
                     SqlParameter[] Param1 = {
@@ -1167,8 +1170,6 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_total",int.Parse(op_4_total.Text)),
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
-                    // This is the same optional-marks call as the other branches.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     //add result record
                     SqlParameter[] pa = {
 
@@ -1187,6 +1188,10 @@ namespace WindowsFormsApplication1
                                             new SqlParameter("@total_student",int.Parse(txt_stu.Text))
 
                                         };
+                    // This is the same compulsory-marks call as the other PART-I branches.
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    // This is the same optional-marks call as the other branches.
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     // This is the same result call as the other branches.
                     ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
                     //now update student acadmic record 
@@ -1266,8 +1271,6 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_total",int.Parse(op_4_total.Text)),
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
-                    // Optional marks are the only marks stored for these classes.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     //add result record
                     SqlParameter[] pa = {
 
@@ -1286,6 +1289,8 @@ namespace WindowsFormsApplication1
                                             new SqlParameter("@total_student",int.Parse(txt_stu.Text))
 
                                         };
+                    // Optional marks are the only marks stored for these classes.
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
                     // The result row again carries only the optional totals, @total_obtain and
                     // @total_marks.
                     ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
@@ -1321,6 +1326,11 @@ namespace WindowsFormsApplication1
                     Close();
                 }//end of else 
             }//end of else
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("please fill proper entries");
+            }
         }//end of method       
 
         ///<summary>this event is used to cancel screen if user not want save student marks </summary>

@@ -44,8 +44,7 @@ namespace WindowsFormsApplication1
                 {
                     // Location is upper-cased so entries differing only in case fall under one
                     // distinct location. Fees must be a whole number in Int32 range. Otherwise
-                    // int.Parse throws, and the empty catch leaves the form unchanged with no
-                    // message.
+                    // int.Parse throws, and the catch below says the record is not saved.
                     SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@location", this.cmb_location.Text.ToUpper()), new SqlParameter("@session", this.cmb_session.Text), new SqlParameter("@fees", int.Parse(this.txt_fees.Text)) };
                     SqlParameter[] parameterArray = parameters;
                     // A return value of 1 from entry_Transport means the record was not saved; any
@@ -67,6 +66,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception)
             {
+                MessageBox.Show("Record is Not Save", "Message");
             }
         }
 
@@ -105,8 +105,8 @@ namespace WindowsFormsApplication1
             try
             {
                 // Clicking a cell in the first column, the id aliased 'S. No.', is the delete
-                // gesture.
-                if (this.dataGridView1.CurrentCell.ColumnIndex == 0)
+                // gesture. A header click (row -1) does not move the current cell, so it is not one.
+                if (e.RowIndex >= 0 && this.dataGridView1.CurrentCell.ColumnIndex == 0)
                 {
                     SqlParameter[] parameters;
                     if (MessageBox.Show("Do you really want to delete record", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
@@ -123,6 +123,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception)
             {
+                MessageBox.Show("Record is Not Delete", "Message");
             }
         }
 

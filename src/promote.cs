@@ -44,8 +44,8 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Runs four stored procedures in sequence with no transaction; a failure partway leaves
-        /// the earlier steps saved. Any exception, including a non-numeric SR number or fee, is
-        /// swallowed silently.
+        /// the earlier steps saved. Any exception, including a non-numeric SR number or fee, shows
+        /// that the promotion is not saved.
         /// </summary>
         private void bt_save_Click(object sender, EventArgs e)
         {
@@ -77,13 +77,17 @@ namespace WindowsFormsApplication1
                 else
                 {
                     MessageBox.Show("plz..fill proper Entries", "Message");
-                    // The throw only lands in the empty catch below, so it just leaves the handler
-                    // after the message.
+                    // The throw only lands in the catch below, which shows nothing more for it, so
+                    // it just leaves the handler after the message.
                     throw exception;
                 }
             }
-            catch (Exception)
+            catch (Exception caught)
             {
+                if (caught != exception)
+                {
+                    MessageBox.Show("Your Promotion is not Sucessfully: " + caught.Message, "Message");
+                }
             }
         }
 

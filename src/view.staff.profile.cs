@@ -265,6 +265,9 @@ namespace WindowsFormsApplication1
         {
             // A new report is built on every click so that a selection formula from an earlier
             // click never carries over.
+            // The report shown before is released, so open report jobs do not pile up in the
+            // engine.
+            (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             R_staff_profile rReportDocument = new R_staff_profile();
             if (this.radioButton1.Checked)
             {

@@ -36,6 +36,9 @@ namespace WindowsFormsApplication1
         {
             // A new report object is built on each click, so the previous selection formula never
             // carries over.
+            // The report shown before is released, so open report jobs do not pile up in the
+            // engine.
+            (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             i_card card = new i_card();
             if (this.radioButton1.Checked)
             {
@@ -130,6 +133,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // The report shown before is released, so open report jobs do not pile up in the
+            // engine.
+            (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             i_card card = new i_card();
             this.crystalReportViewer1.ReportSource = card;
         }

@@ -44,6 +44,9 @@ namespace WindowsFormsApplication1
         {
             // A fresh report is built on every click, so the formula from the previous search
             // never carries over.
+            // The report shown before is released, so open report jobs do not pile up in the
+            // engine.
+            (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             R_Admission admission = new R_Admission();
             if (this.radioButton1.Checked)
             {

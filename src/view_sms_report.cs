@@ -228,6 +228,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // The report shown before is released, so open report jobs do not pile up in the
+            // engine.
+            (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             R_sms_report document = new R_sms_report();
             if (this.radioButton1.Checked)
             {

@@ -34,12 +34,12 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void SelectCommandAddsRowsUnderOneTableNameAndBindsThatTable()
+        public void SelectCommandShowsTheRowsOnceUnderOneTableNameAndBindsThatTable()
         {
             FunctionClass functions = new FunctionClass();
             functions.SelectCommand("select * from Transport", "Transport");
             functions.SelectCommand("select * from Transport", "Transport");
-            Assert.Equal(2, functions.database_binding_source.Count);
+            Assert.Single(functions.database_binding_source);
             Assert.Equal(typeof(int), functions.database_dataset.Tables["Transport"].Columns["fees"].DataType);
             functions.SelectCommand("select * from no_such_table", "Other");
             Assert.Equal("Transport", functions.database_binding_source.DataMember);
@@ -60,14 +60,17 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void ProcedureErrorsAreSwallowed()
+        public void ProcedureErrorsReachTheCallerAndTheConnectionIsClosed()
         {
             FunctionClass functions = new FunctionClass();
-            functions.ExecuteStoredProcedure("no_such_procedure", new SqlParameter("@a", 1));
-            // More values than the procedure declares: nothing is saved, and nothing is thrown.
-            functions.ExecuteStoredProcedure("delete_Transport", new SqlParameter("@a", 1), new SqlParameter("@b", 2));
+            Assert.ThrowsAny<Exception>(() => functions.ExecuteStoredProcedure("no_such_procedure", new SqlParameter("@a", 1)));
+            Assert.Equal(ConnectionState.Closed, functions.con.State);
+            // More values than the procedure declares: nothing is saved.
+            Assert.ThrowsAny<Exception>(() => functions.ExecuteStoredProcedure("delete_Transport", new SqlParameter("@a", 1), new SqlParameter("@b", 2)));
             Assert.Equal(1, TestDatabase.Rows("select count(*) from Transport").Rows[0][0]);
-            Assert.Equal(0, functions.ExecuteStoredProcedureReturnValue("no_such_procedure", new SqlParameter("@a", 1)));
+            Assert.ThrowsAny<Exception>(() => functions.ExecuteStoredProcedureReturnValue("no_such_procedure", new SqlParameter("@a", 1)));
+            Assert.Equal(ConnectionState.Closed, functions.con.State);
+            Assert.Equal(1, functions.ExecuteStoredProcedureReturnValue("entry_Transport", new SqlParameter("@a", "AGRA"), new SqlParameter("@b", "2026-2027"), new SqlParameter("@c", 900)));
         }
     }
 }

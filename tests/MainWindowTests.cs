@@ -167,10 +167,12 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void LogoutDisablesTheToolbarAndShowsTheLoginAgain()
+        public void LogoutDisablesTheToolbarAndShowsTheLoginAgainAfterTheChildWasClosed()
         {
             Form1 main = Ui.LoggedInMainWindow();
-            Item(main, "viewPrintToolStripMenuItem").PerformClick();
+            Item(main, "newAdmissionsToolStripMenuItem").PerformClick();
+            // The user may close the child window first; a menu item then opens its form alone.
+            main.ActiveMdiChild.Close();
             Item(main, "log").PerformClick();
             Assert.False(main.toolStrip1.Enabled);
             Assert.IsType<Admin>(main.MdiChildren.Single());

@@ -79,7 +79,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void SaveWithAnEmptyBoxShowsTheMessageAndWritesNothing()
+        public void SaveWithAnEmptyOrNonNumericBoxShowsTheMessageAndWritesNothing()
         {
             this.Type("txt_sr", "101");
             this.FillEntries("BA PART-II");
@@ -87,12 +87,16 @@ namespace WindowsFormsApplication1.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Ui.Click(this.form, "button1");
+                this.Type("txt_sno", "7");
+                this.Type("op_2_part_2", "3o");
+                Ui.Click(this.form, "button1");
                 this.Type("txt_sr", "102");
                 this.FillEntries("BA PART-III");
                 this.Type("txt_sno", "");
                 Ui.Click(this.form, "button1");
-                Assert.Equal(new[] { "please fill proper entries", "please fill proper entries" }, dialogs.Seen);
+                Assert.Equal(new[] { "please fill proper entries", "please fill proper entries", "please fill proper entries" }, dialogs.Seen);
             }
+            Assert.Equal(0, TestDatabase.Rows("select count(*) from complsory_subject_marks").Rows[0][0]);
             Assert.Equal(0, TestDatabase.Rows("select count(*) from optional_subject_marks").Rows[0][0]);
             Assert.Equal(0, TestDatabase.Rows("select count(*) from result_record").Rows[0][0]);
             Assert.Equal("BA PART-I", TestDatabase.Rows("select admission from Academic_Information where sr_no=101").Rows[0][0]);

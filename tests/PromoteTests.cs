@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1.Tests
         private readonly string session = DateTime.Today.Year + "-" + (DateTime.Today.Year + 1);
 
         [Fact]
-        public void SaveWritesTheAcademicRowOneFeeRowPerGridRowTheDueAndThePromotion()
+        public void SaveWritesTheAcademicRowOneFeeRowPerGridRowTheDueAndThePromotionOrSaysWhyNot()
         {
             TestDatabase.Create();
             TestDatabase.Student(101, "RAM", "SHYAM", "BA PART-III", "2025-2026");
@@ -33,6 +33,14 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(2, Ui.Find<DataGridView>(form, "fees_structure_grid").Rows.Count);
             Ui.Find<ComboBox>(form, "cmb_add_class").SelectedItem = "MA PREV.";
             Ui.Find<ComboBox>(form, "cmb_subject").Text = "History";
+            sr.Text = "1o2";
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Ui.Click(form, "bt_save");
+                Assert.StartsWith("Your Promotion is not Sucessfully", Assert.Single(dialogs.Seen));
+            }
+            Assert.Equal(0, TestDatabase.Rows("select count(*) from Academic_Information where admission='MA PREV.'").Rows[0][0]);
+            sr.Text = "102";
             using (Dialogs dialogs = new Dialogs())
             {
                 Ui.Click(form, "bt_save");

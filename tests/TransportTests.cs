@@ -32,6 +32,10 @@ namespace WindowsFormsApplication1.Tests
             using (Dialogs dialogs = new Dialogs(Dialogs.Answer(DialogResult.Yes)))
             {
                 grid.CurrentCell = grid.Rows[0].Cells[0];
+                // A header click (row -1), as for sorting, leaves the current cell where it was;
+                // .NET raises CellClick for it, Mono's grid does not, so the handler is called.
+                typeof(Transport).GetMethod("dataGridView1_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(3, -1) });
+                Assert.Empty(dialogs.Seen);
                 typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
                 Assert.Equal(new[] { "Do you really want to delete record", "Record is Delete Sucessfully" }, dialogs.Seen);
             }

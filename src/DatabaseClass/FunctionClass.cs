@@ -41,8 +41,8 @@ namespace DatabaseClass
         }
 
         /// <summary>
-        /// Any error while running the procedure is swallowed. Once the connection was opened, it
-        /// is closed either way.
+        /// An error while running the procedure reaches the caller. Once the connection was opened,
+        /// it is closed either way.
         /// </summary>
         public void ExecuteStoredProcedure(string strProcedureName, params SqlParameter[] Parameters)
         {
@@ -62,8 +62,7 @@ namespace DatabaseClass
 
                             // DeriveParameters puts the return-value parameter at index 0, so
                             // caller values fill index 1 onward by position and their names are
-                            // ignored. Passing more values than the procedure declares throws, and
-                            // that error is swallowed.
+                            // ignored. Passing more values than the procedure declares throws.
                             SqlCommandBuilder.DeriveParameters(_Command);
 
                             for (int i = 0; i < Parameters.Length; i++)
@@ -82,6 +81,8 @@ namespace DatabaseClass
                 }
                 catch (Exception)
                 {
+                    con.Close();
+                    throw;
                 }
                 con.Close();
             }
@@ -103,7 +104,8 @@ namespace DatabaseClass
         }
 
         /// <summary>
-        /// Returns the procedure's return value, or 0 if opening or execution fails.
+        /// Returns the procedure's return value, or 0 if the connection cannot open. An error while
+        /// running the procedure reaches the caller.
         /// </summary>
         public int ExecuteStoredProcedureReturnValue(string strProcedureName, params SqlParameter[] Parameters)
         {
@@ -141,7 +143,8 @@ namespace DatabaseClass
                 }
                 catch
                 {
-
+                    con.Close();
+                    throw;
                 }
                 con.Close();
             }
@@ -246,8 +249,8 @@ namespace DatabaseClass
             return return_value;
         }
         /// <summary>
-        /// Fill adds rows to any existing table with the same name, so repeated calls with one
-        /// table name accumulate rows. The binding source then shows that table.
+        /// A table read before under the same name is emptied first, so a repeated call shows the
+        /// rows once. The binding source then shows that table.
         /// </summary>
         public void SelectCommand(string query_string, string table_name)
         {
@@ -258,6 +261,8 @@ namespace DatabaseClass
                     database_adapter.SelectCommand = new SqlCommand();
                     database_adapter.SelectCommand.Connection = this.con;
                     database_adapter.SelectCommand.CommandText = query_string;
+                    if (database_dataset.Tables.Contains(table_name))
+                        database_dataset.Tables[table_name].Clear();
 
                     database_adapter.Fill(database_dataset, table_name);
 
