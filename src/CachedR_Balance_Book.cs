@@ -14,7 +14,6 @@ namespace WindowsFormsApplication1
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
     public class CachedR_Balance_Book : Component, ICachedReport
     {
-        // Methods
         public CachedR_Balance_Book()
         {
         }
@@ -32,11 +31,9 @@ namespace WindowsFormsApplication1
         {
             // Null key means no per-request customisation, so every request shares one cache
             // entry.
-            string key = null;
-            return key;
+            return null;
         }
 
-        // Properties
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public virtual TimeSpan CacheTimeOut
         {

@@ -13,7 +13,7 @@ namespace WindowsFormsApplication1
             // Registering the executable under the current user's Run key makes the program start
             // at every logon. The key field is already set here because field initializers run
             // before the constructor body.
-            registry_key.SetValue("CYRANOR", Application.ExecutablePath.ToString());
+            registry_key.SetValue("CYRANOR", Application.ExecutablePath);
         }
         /// <summary>
         /// The key is opened writable (second argument true) because the constructor writes a value

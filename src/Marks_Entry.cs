@@ -169,13 +169,12 @@ namespace WindowsFormsApplication1
             //get current year for exam
             txt_year.Text = System.DateTime.Today.Year.ToString();
             //get xurrent acdemoc session
-            int y = System.DateTime.Today.Year;
+            int year = System.DateTime.Today.Year;
             // The session runs from this year to the next, so a year Y gives "Y-(Y+1)". This value
             // is what the save writes as the student's new session and as the session of the new
             // fee dues.
-            int p = y + 1;
-            string k = y.ToString();
-            c_session.Text = k + "-" + p.ToString();
+            int next_year = year + 1;
+            c_session.Text = year.ToString() + "-" + next_year.ToString();
         }//end of method
 
         ///<summary>this method is used to enable marks panels as per selected class </summary>
@@ -266,7 +265,6 @@ namespace WindowsFormsApplication1
            // Every total method follows the same rule. If any source box is empty, non-numeric or
            // overflows int, int.Parse throws, the catch swallows it, and the total keeps its
            // previous value instead of being cleared.
-           Exception ex = new Exception();
             try
             {
             // Part I + Part II + practical, for example 40 + 35 + 20 = 95. Setting op_1_total
@@ -281,7 +279,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total obtain marks for optional subject 2 </summary>
         private void total_op_2()
         {
-            Exception ex = new Exception();
             try
             {
                 // Same sum for optional subject 2. Writing op_2_total cascades into total_total in
@@ -294,7 +291,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total obtain marks for optional subject 3 </summary>
         private void total_op_3()
         {
-            Exception ex = new Exception();
             try
             {
                 // Same sum for optional subject 3. Writing op_3_total cascades into total_total.
@@ -306,7 +302,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total obtain marks for optional subject 4 </summary>
         private void total_op_4()
         {
-            Exception ex = new Exception();
             try
             {
                 // Same sum for optional subject 4. Writing op_4_total cascades into total_total.
@@ -417,7 +412,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total max marks for optional subjects </summary>
         private void  total_max()
         {
-            Exception ex = new Exception();
             try
             {
                 // The sum of the four optional maximums, for example 100 + 100 + 100 + 50 = 350.
@@ -486,7 +480,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total min marks for optional subjects </summary>
         private void total_min()
         {
-            Exception ex = new Exception();
             try
             {
                 // The sum of the four optional minimum marks, for example 36 + 36 + 36 + 18 = 126.
@@ -501,7 +494,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total part1 obtain marks for optional subjects </summary>
         private void  total_part_1()
         {
-            Exception  ex = new Exception();
             try
             {
                 txt_part_1_total.Text = (int.Parse(op_1_part_1.Text) + int.Parse(op_2_part_1.Text) + int.Parse(op_3_part_i.Text) + int.Parse(op_4_part1.Text)).ToString();
@@ -513,7 +505,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total part2 obtain marks for optional subjects </summary>
         private void total_part_2()
         {
-            Exception ex = new Exception();
             try
             {
                 // The Part II column summed across the four optional subjects.
@@ -526,7 +517,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total pract obtain marks for optional subjects </summary>
         private void total_pract()
         {
-            Exception ex = new Exception();
             try
             {
                 // The practical column summed across the four optional subjects.
@@ -539,7 +529,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total total obtain marks for optional subjects </summary>
         private void  total_total()
         {
-            Exception  ex = new Exception();
             try
             {
                 // This adds the four subject totals rather than the column totals. The result is
@@ -579,7 +568,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total max marks on compulsory</summary>
         private void comp_max()
         {
-            Exception ex = new Exception();
             try
             {
                 // This sums the maximums of the four compulsory rows: Hindi, English, elementary
@@ -617,7 +605,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total min marks on compulsory</summary>
         private void comp_min()
         {
-            Exception ex = new Exception();
             try
             {
                 // e_min is the minimum box in the Hindi row; the other three boxes are the
@@ -631,7 +618,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calc total obatin total on compulsory</summary>
         private void comp_obt()
         {
-            Exception ex = new Exception();
             try
             {
                 // This compulsory obtained total is shown on screen only; no save branch sends
@@ -796,7 +782,6 @@ namespace WindowsFormsApplication1
         ///<summary>this method is used to calcualte total student of this session</summary>
         private void student_count()
         {
-            Exception ex = new Exception();
             try
             {
                 // If the query throws, txt_stu keeps its old text. At form load that text is

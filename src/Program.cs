@@ -2,11 +2,9 @@ namespace WindowsFormsApplication1
 {
     using System;
     using System.Windows.Forms;
-    using WindowsFormsApplication1;
 
     internal static class Program
     {
-        // Methods
         [STAThread]
         private static void Main()
         {

@@ -11,12 +11,10 @@ namespace WindowsFormsApplication1
     /// </summary>
     public class R_Balance_Book : ReportClass
     {
-        // Methods
         public R_Balance_Book()
         {
         }
 
-        // Properties
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override bool NewGenerator
         {

@@ -11,12 +11,10 @@ namespace WindowsFormsApplication1
     /// </summary>
     public class R_paid_details : ReportClass
     {
-        // Methods
         public R_paid_details()
         {
         }
 
-        // Properties
         public override bool NewGenerator
         {
             get

@@ -46,10 +46,9 @@ namespace WindowsFormsApplication1
                     // distinct location. Fees must be a whole number in Int32 range. Otherwise
                     // int.Parse throws, and the catch below says the record is not saved.
                     SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@location", this.cmb_location.Text.ToUpper()), new SqlParameter("@session", this.cmb_session.Text), new SqlParameter("@fees", int.Parse(this.txt_fees.Text)) };
-                    SqlParameter[] parameterArray = parameters;
                     // A return value of 1 from entry_Transport means the record was not saved; any
                     // other value is reported as saved.
-                    if (this.ob_fun.ExecuteStoredProcedureReturnValue("entry_Transport", parameterArray) == 1)
+                    if (this.ob_fun.ExecuteStoredProcedureReturnValue("entry_Transport", parameters) == 1)
                     {
                         MessageBox.Show("Record is Not Save", "Message");
                     }
@@ -108,13 +107,11 @@ namespace WindowsFormsApplication1
                 // gesture. A header click (row -1) does not move the current cell, so it is not one.
                 if (e.RowIndex >= 0 && this.dataGridView1.CurrentCell.ColumnIndex == 0)
                 {
-                    SqlParameter[] parameters;
                     if (MessageBox.Show("Do you really want to delete record", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                     {
                         // The id is read from the current row, which is the clicked row when the
                         // click lands on a cell.
-                        SqlParameter[] parameters2 = new SqlParameter[] { new SqlParameter("@id", this.dataGridView1.CurrentRow.Cells["S. No."].Value.ToString()) };
-                        parameters = parameters2;
+                        SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@id", this.dataGridView1.CurrentRow.Cells["S. No."].Value.ToString()) };
                         this.object_function_class.ExecuteStoredProcedure("delete_Transport", parameters);
                         MessageBox.Show("Record is Delete Sucessfully", "Message");
                         this.grid();

@@ -9,7 +9,6 @@ namespace WindowsFormsApplication1
 
     public class promote : Form
     {
-        // Fields
         private Label label5;
         private TextBox txt_session;
         private Label label81;
@@ -36,7 +35,6 @@ namespace WindowsFormsApplication1
         private FunctionClass ob_function = new FunctionClass();
         private IContainer components = null;
 
-        // Methods
         public promote()
         {
             this.InitializeComponent();
@@ -388,9 +386,9 @@ namespace WindowsFormsApplication1
         private void promote_Load(object sender, EventArgs e)
         {
             int year = DateTime.Today.Year;
-            int num2 = year + 1;
+            int next_year = year + 1;
             // Session defaults to current and next year, e.g. 2024 gives "2024-2025".
-            this.txt_session.Text = year.ToString() + "-" + num2.ToString();
+            this.txt_session.Text = year.ToString() + "-" + next_year.ToString();
             // Binding the data source replaces the designer item list of cmb_class with SR
             // numbers.
             this.sr();
