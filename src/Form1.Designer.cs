@@ -521,7 +521,7 @@ namespace WindowsFormsApplication1
             this.college.Name = "college";
             this.college.Size = new System.Drawing.Size(29, 22);
             this.college.Text = "ZENVALOR";
-            this.college.Click += new System.EventHandler(this.toolStripDropDownButton7_Click);
+            this.college.Click += new System.EventHandler(this.college_Click);
             // 
             // latterPadToolStripMenuItem
             // 

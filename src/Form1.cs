@@ -347,7 +347,7 @@ namespace WindowsFormsApplication1
             object_form.Show();
         }
 
-        private void toolStripDropDownButton7_Click(object sender, EventArgs e)
+        private void college_Click(object sender, EventArgs e)
         {
 
         }

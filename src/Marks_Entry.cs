@@ -13,7 +13,7 @@ namespace WindowsFormsApplication1
 	{
 		#region "windows Control"
 		private System.Windows.Forms.Panel panel2;
-		private System.Windows.Forms.TextBox e_min;
+		private System.Windows.Forms.TextBox h_min;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.TextBox H_r;
 		private System.Windows.Forms.Label label13;
@@ -178,7 +178,7 @@ namespace WindowsFormsApplication1
         }//end of method
 
         ///<summary>this method is used to enable marks panels as per selected class </summary>
-        private void comboBox2_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void cmb_class_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             //check class name
             if (cmb_class.Text == "BA PART-I")
@@ -607,9 +607,8 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                // e_min is the minimum box in the Hindi row; the other three boxes are the
-                // English, elementary and environmental-studies rows.
-                comp_min_total.Text = (int.Parse(e_min.Text) + int.Parse(eng_min.Text) + int.Parse(el_min.Text) + int.Parse(env_min.Text)).ToString();
+                // The minimums of the Hindi, English, elementary and environmental-studies rows.
+                comp_min_total.Text = (int.Parse(h_min.Text) + int.Parse(eng_min.Text) + int.Parse(el_min.Text) + int.Parse(env_min.Text)).ToString();
             }//end of try
             catch (Exception)
             { }
@@ -629,7 +628,7 @@ namespace WindowsFormsApplication1
         }//end of method
 
         ///<summary>this event is used to calc total min marks in compulsory subject</summary>
-        private void e_min_TextChanged(object sender, EventArgs e)
+        private void h_min_TextChanged(object sender, EventArgs e)
         {
             comp_min();
         }//end of event
@@ -711,7 +710,7 @@ namespace WindowsFormsApplication1
         {
         }//end of event
         ///<summary>this event is used for textbox change of english remarks </summary>
-        private void textBox15_TextChanged(object sender, System.EventArgs e)
+        private void E_r_TextChanged(object sender, System.EventArgs e)
         {
         }//end of remars textbox
                      
@@ -825,7 +824,7 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@year",int.Parse(txt_year.Text)),
                                                new SqlParameter("@roll_no",int.Parse(txt_roll_no.Text)),
                                                new SqlParameter("@hindi_max",int.Parse(h_max.Text)),
-                                               new SqlParameter("@hindi_min",int.Parse(e_min.Text)),
+                                               new SqlParameter("@hindi_min",int.Parse(h_min.Text)),
                                                new SqlParameter("@hindi_obt",int.Parse(h_ob.Text)),
                                                new SqlParameter("@hindi_remarks",H_r.Text),
                                                new SqlParameter("@eng_max",int.Parse(e_max.Text)),
@@ -967,7 +966,7 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@year",int.Parse(txt_year.Text)),
                                                new SqlParameter("@roll_no",int.Parse(txt_roll_no.Text)),
                                                new SqlParameter("@hindi_max",int.Parse(h_max.Text)),
-                                               new SqlParameter("@hindi_min",int.Parse(e_min.Text)),
+                                               new SqlParameter("@hindi_min",int.Parse(h_min.Text)),
                                                new SqlParameter("@hindi_obt",int.Parse(h_ob.Text)),
                                                new SqlParameter("@hindi_remarks",H_r.Text),
                                                new SqlParameter("@eng_max",int.Parse(e_max.Text)),
@@ -1100,7 +1099,7 @@ namespace WindowsFormsApplication1
                                                new SqlParameter("@year",int.Parse(txt_year.Text)),
                                                new SqlParameter("@roll_no",int.Parse(txt_roll_no.Text)),
                                                new SqlParameter("@hindi_max",int.Parse(h_max.Text)),
-                                               new SqlParameter("@hindi_min",int.Parse(e_min.Text)),
+                                               new SqlParameter("@hindi_min",int.Parse(h_min.Text)),
                                                new SqlParameter("@hindi_obt",int.Parse(h_ob.Text)),
                                                new SqlParameter("@hindi_remarks",H_r.Text),
                                                new SqlParameter("@eng_max",int.Parse(e_max.Text)),
@@ -1378,7 +1377,7 @@ namespace WindowsFormsApplication1
 			this.label18 = new System.Windows.Forms.Label();
 			this.h_ob = new System.Windows.Forms.TextBox();
 			this.label9 = new System.Windows.Forms.Label();
-			this.e_min = new System.Windows.Forms.TextBox();
+			this.h_min = new System.Windows.Forms.TextBox();
 			this.label1 = new System.Windows.Forms.Label();
 			this.H_r = new System.Windows.Forms.TextBox();
 			this.label13 = new System.Windows.Forms.Label();
@@ -1518,7 +1517,7 @@ namespace WindowsFormsApplication1
 			this.panel2.Controls.Add(this.label18);
 			this.panel2.Controls.Add(this.h_ob);
 			this.panel2.Controls.Add(this.label9);
-			this.panel2.Controls.Add(this.e_min);
+			this.panel2.Controls.Add(this.h_min);
 			this.panel2.Controls.Add(this.label1);
 			this.panel2.Controls.Add(this.H_r);
 			this.panel2.Controls.Add(this.label13);
@@ -1750,7 +1749,7 @@ namespace WindowsFormsApplication1
 			this.E_r.TabIndex = 7;
 			this.E_r.Text = "";
 			this.E_r.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.E_r.TextChanged += new System.EventHandler(this.textBox15_TextChanged);
+			this.E_r.TextChanged += new System.EventHandler(this.E_r_TextChanged);
 			// 
 			// label20
 			// 
@@ -1826,16 +1825,16 @@ namespace WindowsFormsApplication1
 			this.label9.Text = "Obt. Marks";
 			this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// e_min
+			// h_min
 			// 
-			this.e_min.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.e_min.Location = new System.Drawing.Point(260, 27);
-			this.e_min.Name = "e_min";
-			this.e_min.Size = new System.Drawing.Size(96, 20);
-			this.e_min.TabIndex = 1;
-			this.e_min.Text = "0";
-			this.e_min.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.e_min.TextChanged += new System.EventHandler(this.e_min_TextChanged);
+			this.h_min.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+			this.h_min.Location = new System.Drawing.Point(260, 27);
+			this.h_min.Name = "h_min";
+			this.h_min.Size = new System.Drawing.Size(96, 20);
+			this.h_min.TabIndex = 1;
+			this.h_min.Text = "0";
+			this.h_min.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.h_min.TextChanged += new System.EventHandler(this.h_min_TextChanged);
 			// 
 			// label1
 			// 
@@ -1918,7 +1917,7 @@ namespace WindowsFormsApplication1
 			this.cmb_class.Name = "cmb_class";
 			this.cmb_class.Size = new System.Drawing.Size(125, 21);
 			this.cmb_class.TabIndex = 58;
-			this.cmb_class.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+			this.cmb_class.SelectedIndexChanged += new System.EventHandler(this.cmb_class_SelectedIndexChanged);
 			// 
 			// label3
 			// 

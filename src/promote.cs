@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
         private Panel panel3;
         private TextBox txt_mname;
         private TextBox txt_name;
-        private ComboBox cmb_class;
+        private ComboBox cmb_sr;
         private TextBox txt_fname;
         private Label label10;
         private Label label11;
@@ -51,23 +51,23 @@ namespace WindowsFormsApplication1
             try
             {
                 // Subject and session are not checked here, so they may be saved empty.
-                if ((this.cmb_add_class.Text != "") && ((this.cmb_class.Text != "") && (this.cmb_course.Text != "")))
+                if ((this.cmb_add_class.Text != "") && ((this.cmb_sr.Text != "") && (this.cmb_course.Text != "")))
                 {
-                    SqlParameter[] parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_class.Text)), new SqlParameter("@course_name", this.cmb_course.Text), new SqlParameter("@admission", this.cmb_add_class.Text), new SqlParameter("@session", this.txt_session.Text), new SqlParameter("@subject", this.cmb_subject.Text) };
+                    SqlParameter[] parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_sr.Text)), new SqlParameter("@course_name", this.cmb_course.Text), new SqlParameter("@admission", this.cmb_add_class.Text), new SqlParameter("@session", this.txt_session.Text), new SqlParameter("@subject", this.cmb_subject.Text) };
                     this.ob_function.ExecuteStoredProcedure("promotion_acadmic", parameterArray);
                     // One fee-format row per grid row; the grid must be bound with "Part Wise" and
                     // "Fees" columns by the course selection first, or the cell lookup throws.
                     foreach (System.Windows.Forms.DataGridViewRow row in this.fees_structure_grid.Rows)
                     {
-                        SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_class.Text)), new SqlParameter("@part", row.Cells["Part Wise"].Value.ToString()), new SqlParameter("@fees", int.Parse(row.Cells["Fees"].Value.ToString())) };
+                        SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_sr.Text)), new SqlParameter("@part", row.Cells["Part Wise"].Value.ToString()), new SqlParameter("@fees", int.Parse(row.Cells["Fees"].Value.ToString())) };
                         this.object_function.ExecuteStoredProcedure("entry_student_fees_formate", parameterArray2);
                     }
                     // The due entry always starts unpaid for the chosen admission part.
-                    parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_class.Text)), new SqlParameter("@part", this.cmb_add_class.Text), new SqlParameter("@paid_status", false), new SqlParameter("@session", this.txt_session.Text) };
+                    parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_sr.Text)), new SqlParameter("@part", this.cmb_add_class.Text), new SqlParameter("@paid_status", false), new SqlParameter("@session", this.txt_session.Text) };
                     this.object_function.ExecuteStoredProcedure("entry_due_fees", parameterArray);
                     // Date goes as a culture-dependent short date string, e.g. 05/07/2024 or
                     // 7/5/2024 depending on the machine locale.
-                    parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_class.Text)), new SqlParameter("@date", this.dateTimePicker1.Value.ToShortDateString()), new SqlParameter("@promotion", this.cmb_course.Text) };
+                    parameterArray = new SqlParameter[] { new SqlParameter("@sr_no", int.Parse(this.cmb_sr.Text)), new SqlParameter("@date", this.dateTimePicker1.Value.ToShortDateString()), new SqlParameter("@promotion", this.cmb_course.Text) };
                     this.ob_function.ExecuteStoredProcedure("entry_promotion", parameterArray);
                     MessageBox.Show("Your Promotion is Sucessfully", "Message");
                     base.Close();
@@ -89,18 +89,18 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void cmb_class_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_sr_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int scalar = 0;
+            int count = 0;
             string defaultValue = "";
             // A count above zero gates the three name lookups; otherwise the name boxes are
             // cleared.
-            scalar = this.ob_function.Execute_Scalarer("select count(*) from student_pesonal_information where sr_no='" + this.cmb_class.Text.Replace("'", "''") + "'", scalar);
-            if (scalar > 0)
+            count = this.ob_function.Execute_Scalarer("select count(*) from student_pesonal_information where sr_no='" + this.cmb_sr.Text.Replace("'", "''") + "'", count);
+            if (count > 0)
             {
-                this.txt_name.Text = this.ob_function.Execute_Scalarer("select stu_name from student_pesonal_information where sr_no='" + this.cmb_class.Text.Replace("'", "''") + "'", defaultValue);
-                this.txt_fname.Text = this.ob_function.Execute_Scalarer("select stu_f_name from student_pesonal_information where sr_no='" + this.cmb_class.Text.Replace("'", "''") + "'", defaultValue);
-                this.txt_mname.Text = this.ob_function.Execute_Scalarer("select stu_m_name from student_pesonal_information where sr_no='" + this.cmb_class.Text.Replace("'", "''") + "'", defaultValue);
+                this.txt_name.Text = this.ob_function.Execute_Scalarer("select stu_name from student_pesonal_information where sr_no='" + this.cmb_sr.Text.Replace("'", "''") + "'", defaultValue);
+                this.txt_fname.Text = this.ob_function.Execute_Scalarer("select stu_f_name from student_pesonal_information where sr_no='" + this.cmb_sr.Text.Replace("'", "''") + "'", defaultValue);
+                this.txt_mname.Text = this.ob_function.Execute_Scalarer("select stu_m_name from student_pesonal_information where sr_no='" + this.cmb_sr.Text.Replace("'", "''") + "'", defaultValue);
             }
             else
             {
@@ -114,11 +114,11 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                FunctionClass class2 = new FunctionClass();
+                FunctionClass functionClass = new FunctionClass();
                 // Fee structure depends on session too, so editing the session after picking a
                 // course leaves the grid stale until the course is chosen again.
-                class2.SelectCommand("select ID as 'ID',part as 'Part Wise',fees as 'Fees' from College_Fees_Structure  where course='" + this.cmb_course.Text.Replace("'", "''") + "' and session='" + this.txt_session.Text.Replace("'", "''") + "'", "College_Fees_Structure");
-                this.fees_structure_grid.DataSource = class2.database_binding_source;
+                functionClass.SelectCommand("select ID as 'ID',part as 'Part Wise',fees as 'Fees' from College_Fees_Structure  where course='" + this.cmb_course.Text.Replace("'", "''") + "' and session='" + this.txt_session.Text.Replace("'", "''") + "'", "College_Fees_Structure");
+                this.fees_structure_grid.DataSource = functionClass.database_binding_source;
             }
             catch (Exception)
             {
@@ -139,7 +139,7 @@ namespace WindowsFormsApplication1
             this.panel3 = new Panel();
             this.txt_mname = new TextBox();
             this.txt_name = new TextBox();
-            this.cmb_class = new ComboBox();
+            this.cmb_sr = new ComboBox();
             this.txt_fname = new TextBox();
             this.label10 = new Label();
             this.label11 = new Label();
@@ -239,7 +239,7 @@ namespace WindowsFormsApplication1
             this.panel3.BorderStyle = BorderStyle.FixedSingle;
             this.panel3.Controls.Add(this.txt_mname);
             this.panel3.Controls.Add(this.txt_name);
-            this.panel3.Controls.Add(this.cmb_class);
+            this.panel3.Controls.Add(this.cmb_sr);
             this.panel3.Controls.Add(this.txt_fname);
             this.panel3.Controls.Add(this.label10);
             this.panel3.Controls.Add(this.label11);
@@ -261,16 +261,16 @@ namespace WindowsFormsApplication1
             this.txt_name.Size = new Size(248, 20);
             this.txt_name.TabIndex = 2;
             this.txt_name.TextAlign = HorizontalAlignment.Center;
-            this.cmb_class.Anchor = AnchorStyles.Top;
-            this.cmb_class.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            this.cmb_class.AutoCompleteSource = AutoCompleteSource.ListItems;
-            this.cmb_class.FormattingEnabled = true;
-            this.cmb_class.Items.AddRange(new object[] { "BA PART-I", "BA PART-II", "BA PART-III", "BSC PART-I", "BSC PART-II", "BSC PART-III", "BCOM PART-I", "BCOM PART-II", "BCOM PART-III" });
-            this.cmb_class.Location = new Point(3, 26);
-            this.cmb_class.Name = "cmb_class";
-            this.cmb_class.Size = new Size(154, 21);
-            this.cmb_class.TabIndex = 127;
-            this.cmb_class.SelectedIndexChanged += new EventHandler(this.cmb_class_SelectedIndexChanged);
+            this.cmb_sr.Anchor = AnchorStyles.Top;
+            this.cmb_sr.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            this.cmb_sr.AutoCompleteSource = AutoCompleteSource.ListItems;
+            this.cmb_sr.FormattingEnabled = true;
+            this.cmb_sr.Items.AddRange(new object[] { "BA PART-I", "BA PART-II", "BA PART-III", "BSC PART-I", "BSC PART-II", "BSC PART-III", "BCOM PART-I", "BCOM PART-II", "BCOM PART-III" });
+            this.cmb_sr.Location = new Point(3, 26);
+            this.cmb_sr.Name = "cmb_sr";
+            this.cmb_sr.Size = new Size(154, 21);
+            this.cmb_sr.TabIndex = 127;
+            this.cmb_sr.SelectedIndexChanged += new EventHandler(this.cmb_sr_SelectedIndexChanged);
             this.txt_fname.CharacterCasing = CharacterCasing.Upper;
             this.txt_fname.Location = new Point(411, 27);
             this.txt_fname.Name = "txt_fname";
@@ -389,17 +389,17 @@ namespace WindowsFormsApplication1
             int next_year = year + 1;
             // Session defaults to current and next year, e.g. 2024 gives "2024-2025".
             this.txt_session.Text = year.ToString() + "-" + next_year.ToString();
-            // Binding the data source replaces the designer item list of cmb_class with SR
+            // Binding the data source replaces the designer item list of cmb_sr with SR
             // numbers.
             this.sr();
         }
 
         private void sr()
         {
-            FunctionClass class2 = new FunctionClass();
-            class2.SelectCommand("select distinct(sr_no) from student_pesonal_information", "student_pesonal_information");
-            this.cmb_class.DataSource = class2.database_binding_source;
-            this.cmb_class.DisplayMember = "sr_no";
+            FunctionClass functionClass = new FunctionClass();
+            functionClass.SelectCommand("select distinct(sr_no) from student_pesonal_information", "student_pesonal_information");
+            this.cmb_sr.DataSource = functionClass.database_binding_source;
+            this.cmb_sr.DisplayMember = "sr_no";
         }
 
         protected override void Dispose(bool disposing)

@@ -74,11 +74,11 @@ namespace WindowsFormsApplication1
 
         private void father()
         {
-            FunctionClass class2 = new FunctionClass();
+            FunctionClass functionClass = new FunctionClass();
             // Distinct keeps the list to one entry per father's name, even when several students
             // share it.
-            class2.SelectCommand("select distinct(stu_f_name) from student_pesonal_information", "student_pesonal_information");
-            this.cmb_fname.DataSource = class2.database_binding_source;
+            functionClass.SelectCommand("select distinct(stu_f_name) from student_pesonal_information", "student_pesonal_information");
+            this.cmb_fname.DataSource = functionClass.database_binding_source;
             this.cmb_fname.DisplayMember = "stu_f_name";
         }
 
@@ -258,9 +258,9 @@ namespace WindowsFormsApplication1
 
         private void name()
         {
-            FunctionClass class2 = new FunctionClass();
-            class2.SelectCommand("select distinct(stu_name) from student_pesonal_information", "student_pesonal_information");
-            this.cmb_name.DataSource = class2.database_binding_source;
+            FunctionClass functionClass = new FunctionClass();
+            functionClass.SelectCommand("select distinct(stu_name) from student_pesonal_information", "student_pesonal_information");
+            this.cmb_name.DataSource = functionClass.database_binding_source;
             this.cmb_name.DisplayMember = "stu_name";
         }
 
@@ -286,11 +286,11 @@ namespace WindowsFormsApplication1
 
         private void sr()
         {
-            FunctionClass class2 = new FunctionClass();
+            FunctionClass functionClass = new FunctionClass();
             // All columns are loaded, but DisplayMember makes the combo list and its Text show
             // only sr_no.
-            class2.SelectCommand("select * from student_pesonal_information", "student_pesonal_information");
-            this.cmb_sr.DataSource = class2.database_binding_source;
+            functionClass.SelectCommand("select * from student_pesonal_information", "student_pesonal_information");
+            this.cmb_sr.DataSource = functionClass.database_binding_source;
             this.cmb_sr.DisplayMember = "sr_no";
         }
 

@@ -139,9 +139,9 @@ namespace WindowsFormsApplication1
 
         private void faculty_id()
         {
-            FunctionClass class2 = new FunctionClass();
-            class2.SelectCommand("select * from staff_personal_information", "staff_personal_information");
-            this.cmb_id.DataSource = class2.database_binding_source;
+            FunctionClass functionClass = new FunctionClass();
+            functionClass.SelectCommand("select * from staff_personal_information", "staff_personal_information");
+            this.cmb_id.DataSource = functionClass.database_binding_source;
             this.cmb_id.DisplayMember = "stf_id";
         }
 

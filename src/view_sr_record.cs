@@ -140,9 +140,9 @@ namespace WindowsFormsApplication1
 
         private void sr()
         {
-            FunctionClass class2 = new FunctionClass();
-            class2.SelectCommand("select * from student_pesonal_information", "student_pesonal_information");
-            this.cmb_sr.DataSource = class2.database_binding_source;
+            FunctionClass functionClass = new FunctionClass();
+            functionClass.SelectCommand("select * from student_pesonal_information", "student_pesonal_information");
+            this.cmb_sr.DataSource = functionClass.database_binding_source;
             this.cmb_sr.DisplayMember = "sr_no";
         }
 

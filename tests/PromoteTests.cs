@@ -20,7 +20,7 @@ namespace WindowsFormsApplication1.Tests
             TestDatabase.Execute("insert into College_Fees_Structure (course, part, fees, session) values ('MCOM', 'M.COM PREV.', 6000, @p0)", this.session);
             promote form = new promote();
             form.Show();
-            ComboBox sr = Ui.Find<ComboBox>(form, "cmb_class");
+            ComboBox sr = Ui.Find<ComboBox>(form, "cmb_sr");
             Assert.Equal(2, sr.Items.Count);
             sr.SelectedIndex = 1;
             Assert.Equal(new[] { "SITA", "JANAK" }, new[] { Ui.Find<TextBox>(form, "txt_name").Text, Ui.Find<TextBox>(form, "txt_fname").Text });

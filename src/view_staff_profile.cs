@@ -268,18 +268,18 @@ namespace WindowsFormsApplication1
             // The report shown before is released, so open report jobs do not pile up in the
             // engine.
             (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
-            R_staff_profile rReportDocument = new R_staff_profile();
+            R_staff_profile profile = new R_staff_profile();
             if (this.radioButton1.Checked)
             {
-                rReportDocument.RecordSelectionFormula = "{staff_personal_information.stf_id}='" + FormulaText(this.cmb_sr.Text) + "'";
-                this.crystalReportViewer1.ReportSource = rReportDocument;
+                profile.RecordSelectionFormula = "{staff_personal_information.stf_id}='" + FormulaText(this.cmb_sr.Text) + "'";
+                this.crystalReportViewer1.ReportSource = profile;
             }
             else
             {
                 // Both the name and the father's name must match, because a name on its own can
                 // belong to more than one faculty member.
-                rReportDocument.RecordSelectionFormula = "{staff_personal_information.stf_name}='" + FormulaText(this.cmb_name.Text) + "' and {staff_personal_information.stf_f_name}='" + FormulaText(this.cmb_fname.Text) + "'";
-                this.crystalReportViewer1.ReportSource = rReportDocument;
+                profile.RecordSelectionFormula = "{staff_personal_information.stf_name}='" + FormulaText(this.cmb_name.Text) + "' and {staff_personal_information.stf_f_name}='" + FormulaText(this.cmb_fname.Text) + "'";
+                this.crystalReportViewer1.ReportSource = profile;
             }
         }
 
