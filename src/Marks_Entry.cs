@@ -718,23 +718,23 @@ namespace WindowsFormsApplication1
         private void txt_sr_TextChanged(object sender, EventArgs e)
         {
             //create vairabla to store value
-            int y = 0;
-            // s and y are passed only to choose which Execute_Scalarer overload is used, string or
-            // int, for each query result.
-            string s = "";
+            int count = 0;
+            // default_text and count are passed only to choose which Execute_Scalarer overload is
+            // used, string or int, for each query result.
+            string default_text = "";
             // This runs on every keystroke in the SR box, so each character typed triggers a fresh
             // lookup of up to eleven queries.
             string sr_no = quote_sql(txt_sr.Text);
             //check record is avaliable for sr number
-            y = ob_function.Execute_Scalarer("select count(*) from student_pesonal_information where sr_no='" + sr_no + "'", y);
+            count = ob_function.Execute_Scalarer("select count(*) from student_pesonal_information where sr_no='" + sr_no + "'", count);
             // With several rows for one SR number, each read returns whichever row the server
             // gives first.
-            if (y > 0)
+            if (count > 0)
             {
                 //get student details from table
-                txt_name.Text = ob_function.Execute_Scalarer("select stu_name from student_pesonal_information where sr_no='" + sr_no + "'", s);
-                txt_fname.Text = ob_function.Execute_Scalarer("select stu_f_name from student_pesonal_information where sr_no='" + sr_no + "'", s);
-                txt_mname.Text = ob_function.Execute_Scalarer("select stu_m_name from student_pesonal_information where sr_no='" + sr_no + "'", s);
+                txt_name.Text = ob_function.Execute_Scalarer("select stu_name from student_pesonal_information where sr_no='" + sr_no + "'", default_text);
+                txt_fname.Text = ob_function.Execute_Scalarer("select stu_f_name from student_pesonal_information where sr_no='" + sr_no + "'", default_text);
+                txt_mname.Text = ob_function.Execute_Scalarer("select stu_m_name from student_pesonal_information where sr_no='" + sr_no + "'", default_text);
             }//end of if
             else
             {
@@ -743,24 +743,24 @@ namespace WindowsFormsApplication1
                 txt_fname.Text = "";
                 txt_mname.Text = "";
             }//end of else
-            // y is reset so that the personal-information count does not carry over into the
+            // count is reset so that the personal-information count does not carry over into the
             // academic check.
-            y = 0;
+            count = 0;
             //get acedmic information
-            y = ob_function.Execute_Scalarer("select count(*) from Academic_Information where sr_no='" + sr_no + "'", y);
-            if (y > 0)
+            count = ob_function.Execute_Scalarer("select count(*) from Academic_Information where sr_no='" + sr_no + "'", count);
+            if (count > 0)
             {
                 // The labels take the subject names stored for this student, so each optional row
                 // on screen matches that student's own subjects.
-                sub_1.Text = ob_function.Execute_Scalarer("select op_1 from Academic_Information where sr_no='" + sr_no + "'", s);
-                sub_2.Text = ob_function.Execute_Scalarer("select op_2 from Academic_Information where sr_no='" + sr_no + "'", s);
-                sub_3.Text = ob_function.Execute_Scalarer("select op_3 from Academic_Information where sr_no='" + sr_no + "'", s);
-                sub_4.Text = ob_function.Execute_Scalarer("select op_4 from Academic_Information where sr_no='" + sr_no + "'", s);
+                sub_1.Text = ob_function.Execute_Scalarer("select op_1 from Academic_Information where sr_no='" + sr_no + "'", default_text);
+                sub_2.Text = ob_function.Execute_Scalarer("select op_2 from Academic_Information where sr_no='" + sr_no + "'", default_text);
+                sub_3.Text = ob_function.Execute_Scalarer("select op_3 from Academic_Information where sr_no='" + sr_no + "'", default_text);
+                sub_4.Text = ob_function.Execute_Scalarer("select op_4 from Academic_Information where sr_no='" + sr_no + "'", default_text);
                 //get class 
-                cmb_class.Text = ob_function.Execute_Scalarer("select admission from Academic_Information where sr_no='" + sr_no + "'", s);
+                cmb_class.Text = ob_function.Execute_Scalarer("select admission from Academic_Information where sr_no='" + sr_no + "'", default_text);
                 // tb_session holds the student's stored session, which student_count filters on.
                 // It is separate from c_session, the session the student is promoted into.
-                tb_session.Text = ob_function.Execute_Scalarer("select session from Academic_Information where sr_no='" + sr_no + "'", s);
+                tb_session.Text = ob_function.Execute_Scalarer("select session from Academic_Information where sr_no='" + sr_no + "'", default_text);
             }//end of IF
             else
                 {
@@ -816,7 +816,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     //now add record into compulsory marks table 
-                    SqlParameter[] Param = {
+                    SqlParameter[] compulsory_marks = {
 
                                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                new SqlParameter("@class",cmb_class.Text),
@@ -843,7 +843,7 @@ namespace WindowsFormsApplication1
                                            };
 
                     //now add record of optional subject marks
-                    SqlParameter[] Param1 = {
+                    SqlParameter[] optional_marks = {
 
                                                 new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                 new SqlParameter("@class",cmb_class.Text),
@@ -880,7 +880,7 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
                     //add result record
-                    SqlParameter[] pa = {
+                    SqlParameter[] result_record = {
 
                                             new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                             new SqlParameter("@enroll",txt_enroll.Text),
@@ -901,15 +901,15 @@ namespace WindowsFormsApplication1
                     // result, class promotion, then fee dues. Each call completes on its own, so
                     // they run only once every box they take has been parsed above; the two after
                     // the result parse only the SR number again.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", compulsory_marks);
                     // Optional marks are saved together with their per-subject totals exactly as
                     // shown on screen, including any total that was typed in by hand.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", optional_marks);
                     // The result row stores the date as short-date text from the current culture,
                     // not as a DateTime value.
-                    ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
+                    ob_function.ExecuteStoredProcedure("entry_Result_record", result_record);
                     //now update student acadmic record 
-                    SqlParameter[] sp = {
+                    SqlParameter[] academic_record = {
 			                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 			                                new SqlParameter("@admission",txt_promot.Text),
 			                                new SqlParameter("@session",c_session.Text)
@@ -918,9 +918,9 @@ namespace WindowsFormsApplication1
                     // This moves the student to the class typed in the promote box and into the
                     // current session from c_session. It runs for every result, including FAIL,
                     // whatever is typed as the next class.
-                    ob_function.ExecuteStoredProcedure("update_acadmice_class", sp);
+                    ob_function.ExecuteStoredProcedure("update_acadmice_class", academic_record);
 
-                    SqlParameter[] param11 = {
+                    SqlParameter[] due_fees = {
 
 			                                            new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 
@@ -930,7 +930,7 @@ namespace WindowsFormsApplication1
 		                                            };
                     // A new dues row is opened for the promoted class and session, marked unpaid
                     // (@paid_status false).
-                    object_function_class.ExecuteStoredProcedure("entry_due_fees", param11);
+                    object_function_class.ExecuteStoredProcedure("entry_due_fees", due_fees);
 
             
             
@@ -942,9 +942,9 @@ namespace WindowsFormsApplication1
                     // A fresh form replaces this one so that every box returns to its designer
                     // default for the next student. It is given the same MDI parent and shown
                     // before this form closes.
-                    Marks_Entry fp = new Marks_Entry();
-                    fp.MdiParent = this.MdiParent;
-                    fp.Show();
+                    Marks_Entry next_form = new Marks_Entry();
+                    next_form.MdiParent = this.MdiParent;
+                    next_form.Show();
                     Close();
                 }//end of else 
             }//end of IF BA PART-I
@@ -958,7 +958,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     //now add record into compulsory marks table 
-                    SqlParameter[] Param = {
+                    SqlParameter[] compulsory_marks = {
 
                                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                new SqlParameter("@class",cmb_class.Text),
@@ -985,7 +985,7 @@ namespace WindowsFormsApplication1
                                            };
 
                     //now add record of optional subject marks
-                    SqlParameter[] Param1 = {
+                    SqlParameter[] optional_marks = {
 
                                                 new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                 new SqlParameter("@class",cmb_class.Text),
@@ -1022,7 +1022,7 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
                     //add result record
-                    SqlParameter[] pa = {
+                    SqlParameter[] result_record = {
 
                                             new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                             new SqlParameter("@enroll",txt_enroll.Text),
@@ -1041,14 +1041,14 @@ namespace WindowsFormsApplication1
                                         };
                     // This is the same compulsory-marks call as the BA PART-I branch, with the
                     // same parameter mapping.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", compulsory_marks);
                     // This is the same optional-marks call as the BA PART-I branch.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", optional_marks);
                     // This is the same result call as the BA PART-I branch.
-                    ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
+                    ob_function.ExecuteStoredProcedure("entry_Result_record", result_record);
                     //update academic
                     //now update student acadmic record 
-                    SqlParameter[] sp = {
+                    SqlParameter[] academic_record = {
 			                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 			                                new SqlParameter("@admission",txt_promot.Text),
 			                                new SqlParameter("@session",c_session.Text)
@@ -1056,9 +1056,9 @@ namespace WindowsFormsApplication1
 
                     // This promotes the student to the typed class under the current session, the
                     // same as in the other branches.
-                    ob_function.ExecuteStoredProcedure("update_acadmice_class", sp);
+                    ob_function.ExecuteStoredProcedure("update_acadmice_class", academic_record);
 
-                    SqlParameter[] param11 = {
+                    SqlParameter[] due_fees = {
 
 			                                            new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 
@@ -1068,16 +1068,16 @@ namespace WindowsFormsApplication1
 		                                            };
                     // This opens unpaid dues for the promoted class, the same as in the other
                     // branches.
-                    object_function_class.ExecuteStoredProcedure("entry_due_fees", param11);
+                    object_function_class.ExecuteStoredProcedure("entry_due_fees", due_fees);
 
 
 
                     MessageBox.Show("Your Marks is Sucessfully Save");
 
                     // The form is reset by opening a new instance under the same MDI parent.
-                    Marks_Entry fp = new Marks_Entry();
-                    fp.MdiParent = this.MdiParent;
-                    fp.Show();
+                    Marks_Entry next_form = new Marks_Entry();
+                    next_form.MdiParent = this.MdiParent;
+                    next_form.Show();
                     Close();
                 }//end of else 
             }//end of IF BSC PART-I
@@ -1091,7 +1091,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     //now add record into compulsory marks table 
-                    SqlParameter[] Param = {
+                    SqlParameter[] compulsory_marks = {
 
                                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                new SqlParameter("@class",cmb_class.Text),
@@ -1118,7 +1118,7 @@ namespace WindowsFormsApplication1
                                            };
 
                     //now add record of optional subject marks
-                    SqlParameter[] Param1 = {
+                    SqlParameter[] optional_marks = {
 
                                                 new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                 new SqlParameter("@class",cmb_class.Text),
@@ -1155,7 +1155,7 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
                     //add result record
-                    SqlParameter[] pa = {
+                    SqlParameter[] result_record = {
 
                                             new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                             new SqlParameter("@enroll",txt_enroll.Text),
@@ -1173,22 +1173,22 @@ namespace WindowsFormsApplication1
 
                                         };
                     // This is the same compulsory-marks call as the other PART-I branches.
-                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", Param);
+                    ob_function.ExecuteStoredProcedure("entry_Complsory_subject_marks", compulsory_marks);
                     // This is the same optional-marks call as the other branches.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", optional_marks);
                     // This is the same result call as the other branches.
-                    ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
+                    ob_function.ExecuteStoredProcedure("entry_Result_record", result_record);
                     //now update student acadmic record 
-                    SqlParameter[] sp = {
+                    SqlParameter[] academic_record = {
 			                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 			                                new SqlParameter("@admission",txt_promot.Text),
 			                                new SqlParameter("@session",c_session.Text)
 		                                };
 
                     // This is the same promotion call as the other branches.
-                    ob_function.ExecuteStoredProcedure("update_acadmice_class", sp);
+                    ob_function.ExecuteStoredProcedure("update_acadmice_class", academic_record);
 
-                    SqlParameter[] param11 = {
+                    SqlParameter[] due_fees = {
 
 			                                            new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 
@@ -1197,14 +1197,14 @@ namespace WindowsFormsApplication1
                                                         new SqlParameter("@session",c_session.Text)
 		                                            };
                     // This is the same unpaid-dues call as the other branches.
-                    object_function_class.ExecuteStoredProcedure("entry_due_fees", param11);
+                    object_function_class.ExecuteStoredProcedure("entry_due_fees", due_fees);
 
                     MessageBox.Show("Your Marks is Sucessfully Save");
 
                     // The form is reset by opening a new instance under the same MDI parent.
-                    Marks_Entry fp = new Marks_Entry();
-                    fp.MdiParent = this.MdiParent;
-                    fp.Show();
+                    Marks_Entry next_form = new Marks_Entry();
+                    next_form.MdiParent = this.MdiParent;
+                    next_form.Show();
                     Close();
                 }//end of else 
             }//end of IF BCOM PART-I
@@ -1219,7 +1219,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     //now add record of optional subject marks
-                    SqlParameter[] Param1 = {
+                    SqlParameter[] optional_marks = {
 
                                                 new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                                 new SqlParameter("@class",cmb_class.Text),
@@ -1256,7 +1256,7 @@ namespace WindowsFormsApplication1
                                                 new SqlParameter("@obt_4_remark",op_4_r.Text)
                                             };
                     //add result record
-                    SqlParameter[] pa = {
+                    SqlParameter[] result_record = {
 
                                             new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
                                             new SqlParameter("@enroll",txt_enroll.Text),
@@ -1274,21 +1274,21 @@ namespace WindowsFormsApplication1
 
                                         };
                     // Optional marks are the only marks stored for these classes.
-                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", Param1);
+                    ob_function.ExecuteStoredProcedure("entry_optional_subject_marks", optional_marks);
                     // The result row again carries only the optional totals, @total_obtain and
                     // @total_marks.
-                    ob_function.ExecuteStoredProcedure("entry_Result_record", pa);
+                    ob_function.ExecuteStoredProcedure("entry_Result_record", result_record);
                     //now update student acadmic record 
-                    SqlParameter[] sp = {
+                    SqlParameter[] academic_record = {
 			                                new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 			                                new SqlParameter("@admission",txt_promot.Text),
 			                                new SqlParameter("@session",c_session.Text)
 		                                };
 
                     // This promotes the student to the typed class under the current session.
-                    ob_function.ExecuteStoredProcedure("update_acadmice_class", sp);
+                    ob_function.ExecuteStoredProcedure("update_acadmice_class", academic_record);
 
-                    SqlParameter[] param11 = {
+                    SqlParameter[] due_fees = {
 
 			                                            new SqlParameter("@sr_no",int.Parse(txt_sr.Text)),
 
@@ -1297,16 +1297,16 @@ namespace WindowsFormsApplication1
                                                         new SqlParameter("@session",c_session.Text)
 		                                            };
                     // This opens unpaid dues for the promoted class and session.
-                    object_function_class.ExecuteStoredProcedure("entry_due_fees", param11);
+                    object_function_class.ExecuteStoredProcedure("entry_due_fees", due_fees);
             
             
 
                     MessageBox.Show("Your Marks is Sucessfully Save");
 
                     // The form is reset by opening a new instance under the same MDI parent.
-                    Marks_Entry fp = new Marks_Entry();
-                    fp.MdiParent = this.MdiParent;
-                    fp.Show();
+                    Marks_Entry next_form = new Marks_Entry();
+                    next_form.MdiParent = this.MdiParent;
+                    next_form.Show();
                     Close();
                 }//end of else 
             }//end of else
@@ -1323,9 +1323,9 @@ namespace WindowsFormsApplication1
             // Cancel discards the entries the same way a save resets the form: it opens a fresh
             // instance under the same MDI parent and closes this one, so the MDI parent still
             // holds a marks form.
-            Marks_Entry fp = new Marks_Entry();
-            fp.MdiParent = this.MdiParent;
-            fp.Show();
+            Marks_Entry next_form = new Marks_Entry();
+            next_form.MdiParent = this.MdiParent;
+            next_form.Show();
             Close();
         }//end of event
         #endregion "window code"
